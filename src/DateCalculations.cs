@@ -6,7 +6,7 @@ namespace Beltarel.Interview.Common
     {
         public static int GetDifferenceInDays(DateTime startDate, DateTime endDate)
         {
-            if (startDate >= endDate) return default(int);
+            if (startDate >= endDate) return 0;
 
             var difference = 0;
 
